@@ -9,7 +9,7 @@ namespace UnityEngine
 {
 	public class Object
 	{
-		public string name;
+		public virtual string name { get; set; }
 
 		// Like the engine, only components of active objects are found.
 		public static Object FindObjectOfType(Type type)
@@ -127,6 +127,13 @@ namespace UnityEngine
 		public Transform transform
 		{
 			get { return this.gameObject.transform; }
+		}
+
+		// As in the engine, a component bears its object's name.
+		public override string name
+		{
+			get { return this.gameObject.name; }
+			set { this.gameObject.name = value; }
 		}
 
 		public string tag
