@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -19,6 +21,24 @@ public abstract class Scene
 	protected static admob.Admob Ads
 	{
 		get { return admob.Admob.Instance(); }
+	}
+
+	protected const float frame = Engine.frameLength;
+
+	// The keys of the banners that are up, in order.
+	protected static string Banners()
+	{
+		return string.Join(" ", Ads.banners.Keys.OrderBy((string k) => k, StringComparer.Ordinal));
+	}
+
+	protected static GameObject Field(object script, string name)
+	{
+		return (GameObject)script.GetType().GetField(name).GetValue(script);
+	}
+
+	protected static void Set(object script, string name, object value)
+	{
+		script.GetType().GetField(name).SetValue(script, value);
 	}
 
 	protected static GameObject Make(string name, bool active = true, GameObject parent = null)
