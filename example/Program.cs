@@ -35,7 +35,7 @@ public static class Program
 		Application.LoadLevel("mainmenu");
 		Engine.Run(0.1f);
 		Console.WriteLine("Main menu. Open missions: " + OpenMissions());
-		Console.WriteLine("Ad banners up: " + string.Join(", ", admob.Admob.Instance().banners.Keys));
+		Console.WriteLine("Ad banners up: " + string.Join(", ", admob.Admob.Instance().banners));
 		GameObject button = mission >= 1 && mission <= 15 ? (GameObject)Get(locks, "b" + mission) : null;
 		if (button == null || !button.activeSelf)
 		{

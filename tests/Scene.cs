@@ -28,7 +28,7 @@ public abstract class Scene
 	// The keys of the banners that are up, in order.
 	protected static string Banners()
 	{
-		return string.Join(" ", Ads.banners.Keys.OrderBy((string k) => k, StringComparer.Ordinal));
+		return string.Join(" ", Ads.banners.OrderBy((string k) => k, StringComparer.Ordinal));
 	}
 
 	protected static GameObject Field(object script, string name)

@@ -1,5 +1,5 @@
 // Stand-in for the AdMob plug-in (namespace admob), an ad service with no network here: it keeps
-// which native banners are up, under their keys, and how many interstitials were shown.
+// the keys of the native banners that are up, and how many interstitials were shown.
 using System.Collections.Generic;
 
 namespace admob
@@ -23,8 +23,8 @@ namespace admob
 			Admob.instance = null;
 		}
 
-		// Unit id of each banner that is up, by key.
-		public readonly Dictionary<string, string> banners = new Dictionary<string, string>();
+		// Keys of the banners that are up.
+		public readonly HashSet<string> banners = new HashSet<string>();
 
 		public int interstitialsShown;
 
@@ -52,10 +52,10 @@ namespace admob
 			}
 		}
 
-		// The same key replaces the banner shown under it.
+		// Showing under a key that is up replaces that banner, so the key stays once.
 		public void showNativeBannerRelative(AdSize size, int position, int marginY, string unitId, string key)
 		{
-			this.banners[key] = unitId;
+			this.banners.Add(key);
 		}
 
 		public void removeNativeBanner(string key)
@@ -68,13 +68,7 @@ namespace admob
 	{
 		public AdSize(int width, int height)
 		{
-			this.width = width;
-			this.height = height;
 		}
-
-		public int width;
-
-		public int height;
 	}
 
 	public static class AdPosition
