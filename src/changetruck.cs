@@ -51,9 +51,9 @@ public class changetruck : MonoBehaviour
 	public void changetruck2()
 	{
 		this.audio.PlayOneShot(this.impact, 0.7f);
-		// Steps backward and wraps from 0 to 3, so the range stays 1 to 3.
+		// Steps backward and wraps below 1 to 3, also from the unset 0, so the range stays 1 to 3.
 		changetruck.trucknum--;
-		if (changetruck.trucknum == 0)
+		if (changetruck.trucknum <= 0)
 		{
 			changetruck.trucknum = 3;
 		}

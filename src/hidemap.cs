@@ -19,6 +19,10 @@ public class hidemap : MonoBehaviour
 	// Token: 0x06000054 RID: 84 RVA: 0x000037BF File Offset: 0x000019BF
 	public void hidemap1()
 	{
+		if (this.map == null)
+		{
+			return;
+		}
 		if (this.mapstate)
 		{
 			this.map.SetActive(false);
@@ -33,8 +37,7 @@ public class hidemap : MonoBehaviour
 	// Token: 0x06000055 RID: 85 RVA: 0x000037FE File Offset: 0x000019FE
 	private IEnumerator hideminimap()
 	{
-		// Waits 1.5 s before searching for the "map" tag; calling hidemap1 earlier finds map still
-		// null.
+		// Waits 1.5 s before searching for the "map" tag; until then hidemap1 does nothing.
 		yield return new WaitForSeconds(1.5f);
 		this.map = GameObject.FindGameObjectWithTag("map");
 		this.map.SetActive(false);

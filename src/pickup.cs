@@ -41,6 +41,11 @@ public class pickup : MonoBehaviour {
 
 						stop = GameObject.Find ("Toad+Box");
 
+						// Already hidden by the first entry: the camera sequence is under way.
+						if (stop == null) {
+							return;
+						}
+
 						stop.SetActive (false);
 
 						audio.PlayOneShot (impact, 0.7f);

@@ -153,7 +153,11 @@ public class MenuTests : Scene
 		Shows(1);
 		buses.changetruck2();
 		Shows(3);
-		Assert.Equal(4, buses.audio.played.Count);
+		changetruck.trucknum = 0;
+		buses.changetruck2();
+		buses.changetruck2();
+		Shows(2);
+		Assert.Equal(6, buses.audio.played.Count);
 	}
 
 	[Fact]
