@@ -1,9 +1,7 @@
 using UnityEngine;
 
-// Token: 0x0200000E RID: 14
 public class PauseScript : MonoBehaviour
 {
-	// Token: 0x0600003D RID: 61 RVA: 0x000034F4 File Offset: 0x000016F4
 	private void Start()
 	{
 		// Resets time and sound, since a previous scene may have left the game paused or muted.
@@ -16,12 +14,10 @@ public class PauseScript : MonoBehaviour
 		this.paused = false;
 	}
 
-	// Token: 0x0600003E RID: 62 RVA: 0x00002739 File Offset: 0x00000939
 	private void Update()
 	{
 	}
 
-	// Token: 0x0600003F RID: 63 RVA: 0x00003550 File Offset: 0x00001750
 	public void pause()
 	{
 		// One button toggles between pause and resume, so the flag must flip before the branch.
@@ -59,9 +55,7 @@ public class PauseScript : MonoBehaviour
 		}
 	}
 
-	// Token: 0x040000C1 RID: 193
 	public GameObject pausemenu;
 
-	// Token: 0x040000C2 RID: 194
 	public bool paused;
 }

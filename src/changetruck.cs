@@ -1,14 +1,11 @@
 using UnityEngine;
 
-// Token: 0x02000010 RID: 16
 public class changetruck : MonoBehaviour
 {
-	// Token: 0x06000044 RID: 68 RVA: 0x00002739 File Offset: 0x00000939
 	private void Start()
 	{
 	}
 
-	// Token: 0x06000045 RID: 69 RVA: 0x000036D4 File Offset: 0x000018D4
 	private void Update()
 	{
 		// Runs every frame, so whatever sets trucknum is reflected at once; values outside 1 to 3
@@ -35,7 +32,6 @@ public class changetruck : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000046 RID: 70 RVA: 0x00003760 File Offset: 0x00001960
 	public void changetruck1()
 	{
 		this.audio.PlayOneShot(this.impact, 0.7f);
@@ -47,7 +43,6 @@ public class changetruck : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000047 RID: 71 RVA: 0x0000379A File Offset: 0x0000199A
 	public void changetruck2()
 	{
 		this.audio.PlayOneShot(this.impact, 0.7f);
@@ -59,21 +54,15 @@ public class changetruck : MonoBehaviour
 		}
 	}
 
-	// Token: 0x040000C4 RID: 196
 	public AudioClip impact;
 
-	// Token: 0x040000C5 RID: 197
 	public AudioSource audio;
 
-	// Token: 0x040000C6 RID: 198
 	public GameObject red;
 
-	// Token: 0x040000C7 RID: 199
 	public GameObject blue;
 
-	// Token: 0x040000C8 RID: 200
 	public GameObject pak;
 
-	// Token: 0x040000C9 RID: 201
 	public static int trucknum;
 }

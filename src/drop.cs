@@ -1,10 +1,8 @@
 using System.Collections;
 using UnityEngine;
 
-// Token: 0x0200000B RID: 11
 public class drop : MonoBehaviour
 {
-	// Token: 0x0600002B RID: 43 RVA: 0x00002E3E File Offset: 0x0000103E
 	private void Start()
 	{
 		// drop1 is static, so it is reset here or walkers from the last drop would start at once.
@@ -17,12 +15,10 @@ public class drop : MonoBehaviour
 		admob.Admob.Instance().loadInterstitial();
 	}
 
-	// Token: 0x0600002C RID: 44 RVA: 0x00002739 File Offset: 0x00000939
 	private void Update()
 	{
 	}
 
-	// Token: 0x0600002D RID: 45 RVA: 0x00002E7C File Offset: 0x0000107C
 	private void OnTriggerEnter(Collider other)
 	{
 		if (other.tag == "Player")
@@ -39,7 +35,6 @@ public class drop : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600002E RID: 46 RVA: 0x00002F25 File Offset: 0x00001125
 	private IEnumerator camswitch()
 	{
 		// After 1 s the bus is frozen and walkers start, through dropwalk reading drop1.
@@ -80,33 +75,23 @@ public class drop : MonoBehaviour
 		yield break;
 	}
 
-	// Token: 0x0400005F RID: 95
 	public AudioClip impact;
 
-	// Token: 0x04000060 RID: 96
 	public AudioSource audio;
 
-	// Token: 0x04000061 RID: 97
 	public static bool drop1;
 
-	// Token: 0x04000062 RID: 98
 	public GameObject animatedcam;
 
-	// Token: 0x04000063 RID: 99
 	public GameObject rcccam;
 
-	// Token: 0x04000064 RID: 100
 	public GameObject fade;
 
-	// Token: 0x04000065 RID: 101
 	public GameObject passangers;
 
-	// Token: 0x04000066 RID: 102
 	public GameObject passangers1;
 
-	// Token: 0x04000067 RID: 103
 	public GameObject passangers2;
 
-	// Token: 0x04000068 RID: 104
 	public GameObject p;
 }

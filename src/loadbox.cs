@@ -1,20 +1,16 @@
 using System.Collections;
 using UnityEngine;
 
-// Token: 0x02000017 RID: 23
 public class loadbox : MonoBehaviour
 {
-	// Token: 0x06000061 RID: 97 RVA: 0x00002739 File Offset: 0x00000939
 	private void Start()
 	{
 	}
 
-	// Token: 0x06000062 RID: 98 RVA: 0x00002739 File Offset: 0x00000939
 	private void Update()
 	{
 	}
 
-	// Token: 0x06000063 RID: 99 RVA: 0x00003920 File Offset: 0x00001B20
 	private void OnTriggerEnter(Collider other)
 	{
 		// Only the object tagged "Player" starts the loading sequence.
@@ -26,7 +22,6 @@ public class loadbox : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000064 RID: 100 RVA: 0x00003960 File Offset: 0x00001B60
 	private IEnumerator loadluggage()
 	{
 		// The 1.5 s fade covers the bus being frozen.
@@ -45,12 +40,9 @@ public class loadbox : MonoBehaviour
 		yield break;
 	}
 
-	// Token: 0x040000DB RID: 219
 	public GameObject load;
 
-	// Token: 0x040000DC RID: 220
 	public GameObject fade;
 
-	// Token: 0x040000DD RID: 221
 	public GameObject car;
 }

@@ -1,10 +1,8 @@
 using System.Collections;
 using UnityEngine;
 
-// Token: 0x0200001D RID: 29
 public class playarealockmanager : MonoBehaviour
 {
-	// Token: 0x06000085 RID: 133 RVA: 0x00003ED6 File Offset: 0x000020D6
 	private void Start()
 	{
 		// Restores normal time in case the last scene left it stopped.
@@ -12,7 +10,6 @@ public class playarealockmanager : MonoBehaviour
 		base.StartCoroutine(this.endcheck());
 	}
 
-	// Token: 0x06000086 RID: 134 RVA: 0x00003EEE File Offset: 0x000020EE
 	private void Update()
 	{
 		// Checked only after the 5 s delay, so targets have registered and a zero total is a real
@@ -23,7 +20,6 @@ public class playarealockmanager : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000087 RID: 135 RVA: 0x00003F04 File Offset: 0x00002104
 	public void unlockcheck()
 	{
 		// Finishing mission n saves n+1, only if it is higher than the saved value, so replaying
@@ -102,7 +98,6 @@ public class playarealockmanager : MonoBehaviour
 		}
 	}
 
-	// Token: 0x06000088 RID: 136 RVA: 0x00003296 File Offset: 0x00001496
 	private IEnumerator endcheck()
 	{
 		yield return new WaitForSeconds(5f);
@@ -110,7 +105,6 @@ public class playarealockmanager : MonoBehaviour
 		yield break;
 	}
 
-	// Token: 0x06000089 RID: 137 RVA: 0x00003EA7 File Offset: 0x000020A7
 	private IEnumerator missionend()
 	{
 		// Loops every 0.5 s forever if started.
@@ -120,14 +114,11 @@ public class playarealockmanager : MonoBehaviour
 		}
 	}
 
-	// Token: 0x0600008A RID: 138 RVA: 0x00002739 File Offset: 0x00000939
 	public void soundcall()
 	{
 	}
 
-	// Token: 0x04000131 RID: 305
 	public static int unlock;
 
-	// Token: 0x04000132 RID: 306
 	private int time1;
 }
