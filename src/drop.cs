@@ -72,7 +72,6 @@ public class drop : MonoBehaviour
 		AudioListener.volume = 0f;
 		// Disables the trigger so the drop-off runs once.
 		base.gameObject.SetActive(false);
-		yield break;
 	}
 
 	public AudioClip impact;

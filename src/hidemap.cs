@@ -36,7 +36,6 @@ public class hidemap : MonoBehaviour
 		yield return new WaitForSeconds(1.5f);
 		this.map = GameObject.FindGameObjectWithTag("map");
 		this.map.SetActive(false);
-		yield break;
 	}
 
 	private GameObject map;

@@ -39,14 +39,12 @@ public class levelndscript : MonoBehaviour
 		this.levelcomplete.SetActive(true);
 		this.ROOTUI.SetActive(false);
 		Time.timeScale = 0f;
-		yield break;
 	}
 
 	private IEnumerator endcheck()
 	{
 		yield return new WaitForSeconds(5f);
 		this.time1 = 5;
-		yield break;
 	}
 
 	public AudioClip message;

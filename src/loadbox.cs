@@ -37,7 +37,6 @@ public class loadbox : MonoBehaviour
 		this.fade.SetActive(false);
 		// The trigger turns itself off so the bus cannot load twice.
 		base.gameObject.SetActive(false);
-		yield break;
 	}
 
 	public GameObject load;

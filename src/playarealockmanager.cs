@@ -102,7 +102,6 @@ public class playarealockmanager : MonoBehaviour
 	{
 		yield return new WaitForSeconds(5f);
 		this.time1 = 5;
-		yield break;
 	}
 
 	private IEnumerator missionend()

@@ -18,7 +18,6 @@ public class playaudio : MonoBehaviour
 		// object's AudioSource, not audioS.
 		yield return new WaitForSeconds(1.5f);
 		base.GetComponent<AudioSource>().PlayOneShot(this.message, 1f);
-		yield break;
 	}
 
 	public AudioClip message;

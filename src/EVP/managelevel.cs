@@ -90,7 +90,6 @@ namespace EVP
 			this.camera1.transform.position = this.player.transform.position;
 			this.camera1.transform.rotation = this.player.transform.rotation;
 			this.camera1.GetComponent<RCCCarCamera>().playerCar = this.player.transform;
-			yield break;
 		}
 
 		// Token: 0x0600006F RID: 111 RVA: 0x000039F7 File Offset: 0x00001BF7
