@@ -44,7 +44,7 @@ public class gameover : MonoBehaviour {
 			admob.Admob.Instance().showNativeBannerRelative(new admob.AdSize(280, 80), admob.AdPosition.TOP_RIGHT, 0, "ca-app-pub-XXXXXXXXXXXXXXXX/NATIVE_SMALL_RIGHT_UNIT_ID","Nativesmall_right");
 
 			Debug.Log("game is over");
-			over1.transform.localScale = new Vector3(1f,1f,1f);
+			over1.transform.localScale = Vector3.one;
 			AudioListener.volume =0f;
 			Time.timeScale = 0f;
 		}
